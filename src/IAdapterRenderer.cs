@@ -49,7 +49,7 @@ namespace DevicesAdapter
             }
             set
             {
-                QualitySettings.skinWeights = (SkinWeights)System.Enum.ToObject(typeof(SkinWeights), value);
+                QualitySettings.skinWeights = (SkinWeights)value;
             }
         }
 
