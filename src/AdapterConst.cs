@@ -23,7 +23,6 @@ namespace DevicesAdapter
         // shaderLOD
         public const string ShaderLODKey = "ShaderLOD";
 
-        // 反锯齿
         // 反锯齿 key
         public const string AntiAliasingKey = "AntiAliasing";
 
